@@ -5,8 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows;
 using System.IO;
-using Similarity;
-using Similarity.Helpers;
 using System.Collections;
 using Microsoft.Win32;
 using System.IO.Compression;
