@@ -56,7 +56,7 @@ namespace DupliFinder
             langvalues.Add("I_9", "简体中文 (Chinese simplified)"); //China                     
             langvalues.Add("I_10", "中國傳統的 (Chinese traditional)"); //Taiwan             
             langvalues.Add("I_11", "हिंदी (Hindi)"); // India
-            langvalues.Add("I_12", "日本語दी (Japanese)"); // Japan
+            langvalues.Add("I_12", "日本語 (Japanese)"); // Japan
             langvalues.Add("I_13", "Italiano (Italian)"); // Italy
             langvalues.Add("I_14", "Türkçe (Turkish)"); // Turkey
             langvalues.Add("I_15", "العربية (Arabic)"); // Saudi Arabia
@@ -1042,7 +1042,7 @@ namespace DupliFinder
             values.Add("s_op1", "Options de recherche");
             values.Add("s_op2", "Rechercher les doublons d’image exacts");
             values.Add("s_op3", "Rechercher des doublons d'images similaires");
-            values.Add("s_op4", "Glisser & Déposer les dossiers ici");
+            values.Add("s_op4", "Glisser && Déposer les dossiers ici");
             values.Add("s_op5", "Ajouter un dossier");
             values.Add("s_op6", "ou");
             values.Add("s_op7", "Supprimer le dossier");
@@ -1051,9 +1051,12 @@ namespace DupliFinder
             values.Add("s_ort", "Trier par");
             values.Add("s_ign", "Ignorer les dossiers");
             values.Add("s_ign1", "Ajouter");
-            // The French set ends at "s_ign2" and adds no "s_mov" or "s_ren" to "s_ren3" keys.
-            // After this method runs, those keys are absent from values.
             values.Add("s_ign2", "Supprimer");
+            values.Add("s_mov", "Déplacer");
+            values.Add("s_ren", "Renommer");
+            values.Add("s_ren1", "Renommer le fichier");
+            values.Add("s_ren2", "Ancien nom de fichier");
+            values.Add("s_ren3", "Nouveau nom de fichier");
 
             
 
@@ -1147,9 +1150,12 @@ namespace DupliFinder
             values.Add("s_ort", "Сортировать по");
             values.Add("s_ign", "Игнорировать папки");
             values.Add("s_ign1", "добавлять");
-            // The Russian set also ends at "s_ign2", so "s_mov" and "s_ren" to "s_ren3" are absent
-            // after it runs.
             values.Add("s_ign2", "Удалить");
+            values.Add("s_mov", "Переместить");
+            values.Add("s_ren", "Переименовать");
+            values.Add("s_ren1", "Переименовать файл");
+            values.Add("s_ren2", "Старое имя файла");
+            values.Add("s_ren3", "Новое имя файла");
 
 
 
@@ -2238,9 +2244,7 @@ namespace DupliFinder
             values.Add("PicCont_button2", "Szukaj");
             values.Add("Can_cel", "Anuluj");
             values.Add("Upd_1", "Pobierz aktualizację");
-            // Unlike most loaders, this string has no "\r\n" escape, so the message shows on a
-            // single line.
-            values.Add("Upd_msg1", "Dostępna nowa wersja. r Pobierz teraz?");
+            values.Add("Upd_msg1", "Dostępna nowa wersja. \r\nPobierz teraz?");
             values.Add("Upd_msg2", "Brak nowej wersji!");
             values.Add("Upd_msg3", "Pobieranie zostało anulowane.");
             values.Add("Upd_msg4", "Wystąpił błąd podczas pobierania pliku");
@@ -2435,8 +2439,7 @@ namespace DupliFinder
             values.Add("PicCont_button2", "Hledat");
             values.Add("Can_cel", "Cancel");
             values.Add("Upd_1", "Stáhnout aktualizaci");
-            // This string also has no "\r\n", so it shows on one line.
-            values.Add("Upd_msg1", "K dispozici nová verze. r Stáhnout nyní?");
+            values.Add("Upd_msg1", "K dispozici nová verze. \r\nStáhnout nyní?");
             values.Add("Upd_msg2", "No new version available!");
             values.Add("Upd_msg3", "Stahování bylo zrušeno.");
             values.Add("Upd_msg4", "Došlo k chybě při stahování souboru");
