@@ -19,7 +19,7 @@ namespace Example
 
             string suffix = args.Length > 0 ? args[0] : "";
             MethodInfo loader = typeof(Localization).GetMethod("AddLanguage_" + suffix, BindingFlags.Public | BindingFlags.Static);
-            if (suffix.Length == 0 || loader == null)
+            if (loader == null)
             {
                 Console.Error.WriteLine("There is no loader AddLanguage_" + suffix + ".");
                 return 1;
