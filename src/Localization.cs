@@ -1248,11 +1248,11 @@ namespace DupliFinder
             values.Add("s_ign", "Ignorar pastas");
             values.Add("s_ign1", "Adicionar");
             values.Add("s_ign2", "Remover");
-            values.Add("s_mov", "Déplacer");
-            values.Add("s_ren", "Renommer");
-            values.Add("s_ren1", "Renommer le fichier");
-            values.Add("s_ren2", "Ancien nom de fichier");
-            values.Add("s_ren3", "Nouveau nom de fichier");
+            values.Add("s_mov", "Mover");
+            values.Add("s_ren", "Renomear");
+            values.Add("s_ren1", "Renomear arquivo");
+            values.Add("s_ren2", "Nome de arquivo antigo");
+            values.Add("s_ren3", "Nome de arquivo novo");
 
 
 

@@ -24,6 +24,8 @@ namespace DupliFinder.Tests
         [Fact]
         public void EveryLoaderRefillsTheSameTableWithTheEnglishKeySet()
         {
+            Localization.AddLanguage_FR();
+            var french = Localization.values.Where(p => p.Key == "s_mov" || p.Key.StartsWith("s_ren")).ToList();
             Localization.AddLanguage_EN();
             var englishKeys = Localization.values.Keys.OrderBy(k => k, StringComparer.Ordinal).ToList();
             var loaders = typeof(Localization).GetMethods(BindingFlags.Public | BindingFlags.Static)
@@ -44,6 +46,8 @@ namespace DupliFinder.Tests
                 Assert.Equal(englishKeys, held.Keys.OrderBy(k => k, StringComparer.Ordinal));
                 Assert.Contains("#42#", string.Format(held["str_proc"], "#42#"));
                 Assert.Contains("\r\n", held["Upd_msg1"]);
+                if (loader.Name != "AddLanguage_FR")
+                    Assert.DoesNotContain(french, p => held[p.Key] == p.Value);
                 foreach (var text in held)
                     Assert.True(!text.Value.Replace("&&", "").Contains("&"), loader.Name + " " + text.Key + ": a single & in \"" + text.Value + "\"");
             }
